@@ -1,0 +1,9 @@
+namespace Escape
+{
+    /// <summary>
+    /// A circle with nothing added.
+    /// </summary>
+    class Rock : Circle
+    {
+    }
+}
