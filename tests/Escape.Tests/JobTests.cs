@@ -140,10 +140,11 @@ namespace Escape.Tests
         public void MusketFlashesAppearInTheirAreaAndGoAfterTwoSeconds()
         {
             var bay = Play.NewBay();
+            var shots = Play.Get<List<MusketShot>>(bay, "_musketShots");
             var lastSeen = new Dictionary<MusketShot, double>();
             Play.Update(2000, () =>
             {
-                foreach (var shot in Play.Get<List<MusketShot>>(bay, "_musketShots"))
+                foreach (var shot in shots)
                 {
                     Assert.InRange(Play.Now - shot.StartTimeSeconds, 0, 2);
                     Assert.InRange(shot.Location.X, 600, 1435);
@@ -152,7 +153,7 @@ namespace Escape.Tests
                 }
             });
             Assert.Same(bay, Globals.CurrentScreen);
-            var gone = lastSeen.Where(s => !Play.Get<List<MusketShot>>(bay, "_musketShots").Contains(s.Key)).ToList();
+            var gone = lastSeen.Where(s => !shots.Contains(s.Key)).ToList();
             Assert.NotEmpty(gone);
             Assert.All(gone, s => Assert.InRange(s.Value - s.Key.StartTimeSeconds, 1.98, 2));
         }
