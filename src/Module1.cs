@@ -293,7 +293,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Returns 0 on success, and the stream pointer must not be used afterwards either way.
 	/// </summary>
-	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr100.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int fclose(_iobuf* p0);
@@ -302,7 +302,7 @@ internal unsafe partial class Module1
 	/// The offset is an int, so positions are limited to about ±2 GiB. The origin is 0, 1 or 2 for
 	/// start, current or end, and 0 means success.
 	/// </summary>
-	[DllImport("API-MS-Win-CRT-Stdio-L1-1-0.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr100.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int fseek(_iobuf* p0, int p1, int p2);
@@ -311,7 +311,7 @@ internal unsafe partial class Module1
 	/// Nonzero after a read or write error on the stream, which separates a failure from end of
 	/// file after a short fread.
 	/// </summary>
-	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr100.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int ferror(_iobuf* p0);
@@ -330,7 +330,7 @@ internal unsafe partial class Module1
 	/// Returns whole items read, not bytes. With size 4 and count 10, a result of 7 means 28 bytes
 	/// arrived. A short count means end of file or an error, and ferror tells which.
 	/// </summary>
-	[DllImport("API-MS-Win-CRT-Stdio-L1-1-0.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr100.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe uint fread(void* p0, uint p1, uint p2, _iobuf* p3);
@@ -398,7 +398,7 @@ internal unsafe partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void byd(char* p0, char* p1, uint p2);
 
-	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr100.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern void exit(int p0);
@@ -1022,7 +1022,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Returns items written; fewer than p2 means a write error.
 	/// </summary>
-	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr100.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe uint fwrite(void* p0, uint p1, uint p2, _iobuf* p3);
