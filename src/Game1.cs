@@ -28,10 +28,10 @@ namespace Escape
         protected override void LoadContent()
         {
             _spriteBatch = new SpriteBatch(GraphicsDevice);
-            // Has to be set before GotoIntoScreen, since screen constructors load through
+            // Has to be set before GotoIntroScreen, since screen constructors load through
             // Globals.Content.
             Globals.Content = Content;
-            Globals.GotoIntoScreen();
+            Globals.GotoIntroScreen();
         }
 
         protected override void UnloadContent()

@@ -39,7 +39,7 @@ namespace Escape
         public static void GotoVictoryScreen()
         { CurrentScreen = new VictoryScreen(); }
 
-        public static void GotoIntoScreen()
+        public static void GotoIntroScreen()
         { CurrentScreen = new IntroGameScreen(); } 
     }
 }
