@@ -35,10 +35,10 @@ namespace Escape
         /// Minus a quarter turn, matching the starting heading of plus a quarter turn, so the
         /// sprite is drawn with zero rotation at the start.
         /// </summary>
-        private const double ShipDrawOffsetRotation = -1.5707963267948966;
+        private const double ShipDrawOffsetRotation = -Math.PI / 2;
         private const double ShipRotationRate = 0.02;
         private const double MinShipRotationRate = 0.003;
-        private double _shipDirectionRadians = 1.5707963267948966;
+        private double _shipDirectionRadians = Math.PI / 2;
 
         private const double ShipAccelerationRate = 0.005;
         /// <summary>
