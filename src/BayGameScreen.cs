@@ -428,7 +428,7 @@ namespace Escape
             var toDelete = new List<MusketShot>();
             foreach (var shot in _musketShots)
             {
-                if (gameTime.TotalGameTime.TotalSeconds - shot.StartTimeSeconds > 2)
+                if (gameTime.TotalGameTime.TotalSeconds - shot.StartTimeSeconds > MusketShot.MusketShotDurationSeconds)
                 {
                     toDelete.Add(shot);
                 }
@@ -640,10 +640,10 @@ namespace Escape
             {
                 blank.SetData(new[] { Color.White });
 
-                DrawLine(spriteBatch, blank, 1, Color.BlanchedAlmond, new Vector2(600, 500), new Vector2(600, 800));
-                DrawLine(spriteBatch, blank, 1, Color.BlanchedAlmond, new Vector2(600, 500), new Vector2(1435, 500));
-                DrawLine(spriteBatch, blank, 1, Color.BlanchedAlmond, new Vector2(600, 800), new Vector2(1435, 800));
-                DrawLine(spriteBatch, blank, 1, Color.BlanchedAlmond, new Vector2(1435, 500), new Vector2(1435, 800));
+                DrawLine(spriteBatch, blank, 1, Color.BlanchedAlmond, new Vector2(MusketFireMinX, MusketFireMinY), new Vector2(MusketFireMinX, MusketFireMaxY));
+                DrawLine(spriteBatch, blank, 1, Color.BlanchedAlmond, new Vector2(MusketFireMinX, MusketFireMinY), new Vector2(MusketFireMaxX, MusketFireMinY));
+                DrawLine(spriteBatch, blank, 1, Color.BlanchedAlmond, new Vector2(MusketFireMinX, MusketFireMaxY), new Vector2(MusketFireMaxX, MusketFireMaxY));
+                DrawLine(spriteBatch, blank, 1, Color.BlanchedAlmond, new Vector2(MusketFireMaxX, MusketFireMinY), new Vector2(MusketFireMaxX, MusketFireMaxY));
 
             }
         }
