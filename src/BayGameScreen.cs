@@ -317,9 +317,7 @@ namespace Escape
             double newY = _shipLocation.Y + newYOffset;
 
             // Only the tip of the centre is tested, not the whole boat circle.
-            bool passesCollisionCheck = LocationPassesCollisionCheck(newX, newY);
-
-            if (passesCollisionCheck)
+            if (LocationPassesCollisionCheck(newX, newY))
             {
                 _shipLocation.X += (float)newXOffset;
                 _shipLocation.Y += (float)newYOffset;

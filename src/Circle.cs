@@ -27,10 +27,8 @@ namespace Escape
 
         public bool Contains(double x, double y)
         {
-            double dist = DistanceTo(x, y);
-
             // Strictly inside: a point exactly on the edge is not contained.
-            return (dist < Radius);
+            return DistanceTo(x, y) < Radius;
         }
 
         public bool Contains(Vector2 location)
@@ -40,11 +38,9 @@ namespace Escape
 
         public bool Contacts(Circle circle)
         {
-            double dist = DistanceTo(circle.Location.X, circle.Location.Y);
-
             // Overlap when centre distance is under the summed radii, e.g. radii 23 and 10 touch
             // below 33.
-            return (dist < Radius + circle.Radius);
+            return DistanceTo(circle.Location.X, circle.Location.Y) < Radius + circle.Radius;
         }
 
 

@@ -36,11 +36,9 @@ namespace Escape
 
         public void Update(GameTime gameTime)
         {
-            var keys = Keyboard.GetState();
-
             // A fresh BayGameScreen resets every position, trigger and shot, giving a full
             // restart.
-            if (keys.IsKeyDown(Keys.Enter))
+            if (Keyboard.GetState().IsKeyDown(Keys.Enter))
             {
                 Globals.GotoBayGame();
             }
