@@ -10,10 +10,8 @@ namespace Escape
     /// </summary>
     public enum DeathType
     {
-        Cannon
-        ,
-        Musket
-        ,
+        Cannon,
+        Musket,
         Rocks
     }
 }
